@@ -45,7 +45,7 @@ public partial class SceneManager : MonoBehaviour
         glowbanka.SetActive(false);
         glowDrevorubec.SetActive(false);
         // The woodcutter glow is turned off and then straight back on, so it always ends up
-        // visible; removing either line alone changes nothing.
+        // visible.
         glowDrevorubec.SetActive(true);
         glowDrevorubec2.SetActive(true);
     }
